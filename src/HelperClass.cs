@@ -53,9 +53,9 @@ namespace Net.PelbeVio.SoundBoard
                 SampleData sDS = new SampleData();
                 sDS.DataType = DataType.Directory;
                 sDS.Path = childPath;
-                // The caption is the part after the last backslash: "C:\Sounds\Car_Horns" gives
-                // "Car Horns" when underscores are rewritten.
-                sDS.Name = InsertSpaces(childPath.Substring(childPath.LastIndexOf(@"\") + 1));
+                // The caption is the folder's own name: "C:\Sounds\Car_Horns" gives "Car Horns"
+                // when underscores are rewritten.
+                sDS.Name = InsertSpaces(Path.GetFileName(childPath));
                 sDS.ChildElements = loadDirectoryContent(childPath);
                 childElements.Add(sDS);
             }
