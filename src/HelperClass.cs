@@ -345,7 +345,7 @@ namespace Net.PelbeVio.SoundBoard
                 for (int i = 0; i < characterArray.Length; i++)
                 {
                     bool isCapital = false;
-                    int currentChar = (int)characterArray[i];
+                    int currentChar = characterArray[i];
                     // Only ASCII A to Z count as capitals, so accented or other uppercase letters
                     // never get a space before them.
                     if (currentChar >= 65 && currentChar <= 90)
